@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LevelEditor
+{
+	public partial class App : Application
+	{
+	}
+}
