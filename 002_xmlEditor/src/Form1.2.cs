@@ -408,7 +408,7 @@ namespace xmlEditor
 
 			ScenarioItem item=(ScenarioItem)al[l];
 
-			if(item.type==ScenarioItemType.BlockBegin || item.type==ScenarioItemType.RangeRepeat)
+			if(item.type==ScenarioItemType.BlockBegin || item.type==ScenarioItemType.Frame)
 			{
 				Form2 f2=new Form2();
 
@@ -427,7 +427,7 @@ namespace xmlEditor
 				f2.numLast.Value=(item.last>f2.numFirst.Maximum)?f2.numFirst.Maximum:item.last;
 
 				f2.radioBlock.Checked=item.type==ScenarioItemType.BlockBegin;
-				f2.radioFrame.Checked=item.type==ScenarioItemType.RangeRepeat;
+				f2.radioFrame.Checked=item.type==ScenarioItemType.Frame;
 
 				// The item type cannot change during editing, only its values.
 				f2.radioBlock.Enabled=false;

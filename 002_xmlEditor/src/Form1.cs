@@ -256,21 +256,8 @@ namespace xmlEditor
 			// Commits the edits of the previous selection before IndexAcs moves to the new row.
 			SaveAcs();
 			IndexAcs = -1;
-			if (listAcs.SelectedIndices.Count>0)
-			{
-				int i=0, j=-1;
-				// Maps the clicked row to an accessory slot: listAcs shows only slots with ID >=
-				// 0, so the n-th visible row is the n-th live slot. Example: slots 0 and 2 live, 1
-				// deleted; row 1 gives j = 2.
-				while (i<=listAcs.SelectedIndices[0])
-				{
-					for (j=j+1; j<nAccessory && Accessory[j].ID<0; j++) ;
-					i++;
-				}
-				// If the row count outruns the live slots, j ends at nAccessory and nothing is
-				// selected.
-				if (j<nAccessory) IndexAcs = j;
-			}
+			// Rows are slots, as ShowAcs keeps one row per slot and blanks deleted ones.
+			if (listAcs.SelectedIndices.Count>0) IndexAcs = listAcs.SelectedIndices[0];
 			ShowOneAcs();
 		}
 
@@ -606,7 +593,7 @@ namespace xmlEditor
 			// Walks listView2 rows and live suit slots together, as ShowBuyer built one row per
 			// suit with ID >= 0 in slot order. Each row's text is written back to the matching
 			// slot's model.
-			while (i<=listView2.Items.Count && j<nSuit)
+			while (i<listView2.Items.Count && j<nSuit)
 			{
 				for (j=j+1; j<nSuit && Suit[j].ID<0; j++) ;
 				if (j<nSuit) BuyerType[IndexBuyer].modelSuit[j].model = listView2.Items[i].Text;
@@ -617,7 +604,7 @@ namespace xmlEditor
 			j=-1;
 			// Same pairing for accessories: row i of listView1 belongs to the i-th accessory slot
 			// with ID >= 0.
-			while (i<=listView1.Items.Count && j<nAccessory)
+			while (i<listView1.Items.Count && j<nAccessory)
 			{
 				for (j=j+1; j<nAccessory && Accessory[j].ID<0; j++) ;
 				if (j<nAccessory) BuyerType[IndexBuyer].modelAcs[j] = listView1.Items[i].Text;
