@@ -51,9 +51,13 @@ public class LevelDataTests : IDisposable
 		Assert.False(data.containsSomething(2, 3));
 		data.handleSelection("start", "", 5, 5);
 		Assert.Equal("2", (string)data.startingpoints.Last().Attribute("id"));
+		data.handleSelection("trap", "slow", 3, 4);
+		data.handleSelection("recharge", "", 4, 5);
+		data.handleSelection("structure", "BasicWall", 6, 6);
+		data.waves.Add(data.makeWave(30));
 		XElement result = data.resultXML().Root;
 		Assert.Equal("data", result.Name.LocalName);
-		Assert.Equal(new[] { "settings", "player", "goal", "start", "start", "talk" }, result.Elements().Select(e => e.Name.LocalName));
+		Assert.Equal(new[] { "settings", "player", "goal", "start", "start", "trap", "recharge", "structure", "talk", "wave" }, result.Elements().Select(e => e.Name.LocalName));
 	}
 
 	[Fact]
@@ -73,11 +77,12 @@ public class LevelDataTests : IDisposable
 	[Fact]
 	public void LoadLevelReadsEveryKindAtAnyDepth() {
 		File.WriteAllText("level.xml", "<data><settings width='6' height='5'/><player x='2' y='2'/><goal x='4' y='3'/>"
-			+ "<start x='1' y='1' id='7'/><structure structureid='BasicWall' x='3' y='1' w='1' h='2'/><trap type='slow' x='2' y='3'/>"
+			+ "<start x='1' y='1' id='7'/><structure structureid='BasicWall' x='3' y='1' w='1' h='2'/><layer><trap type='slow' x='2' y='3'/></layer>"
 			+ "<wave timeout='30'><squad creepid='Crawler' startpointid='7' amount='3' spacing='1'/></wave></data>");
 		LevelData data = new LevelData("assets.xml");
 		data.loadLevel("level.xml");
 		Assert.Equal("6", (string)data.settings.Attribute("width"));
+		Assert.Equal("2", (string)data.playerstart.Attribute("y"));
 		Assert.Equal("4", (string)data.goal.Attribute("x"));
 		Assert.Single(data.structures);
 		Assert.Single(data.traps);
