@@ -277,10 +277,12 @@ public class XmlEditorTests : IDisposable
 		Assert.Equal(8, list.SelectedIndex);
 		Assert.Equal("  <AnimItem type=\"frame\" first=\"1\" last=\"11\" pause_min=\"0.2\" pause_max=\"0.2\" />", Scenario()[8]);
 		Dialog("btnEdit", delegate(xmlEditor.Form2 dialog) { Assert.Equal(11, dialog.numLast.Value); dialog.numLast.Value = 3; });
-		Assert.Contains("last=\"3\"", Scenario()[8]);
+		Assert.Equal("  <AnimItem type=\"frame\" first=\"1\" last=\"3\" pause_min=\"0.2\" pause_max=\"0.2\" />", Scenario()[8]);
 		Click("btnDown");
 		Assert.Equal("</AnimItem>", Scenario()[8]);
 		list.SelectedIndex = 7;
+		Dialog("btnEdit", delegate(xmlEditor.Form2 dialog) { });
+		Assert.Equal("<AnimItem type=\"block\" iter=\"4\" >", Scenario()[7]);
 		Click("btnMinus");
 		Assert.Equal(8, Scenario().Length);
 		Assert.StartsWith("<AnimItem type=\"frame\" first=\"1\" last=\"3\"", Scenario()[7]);

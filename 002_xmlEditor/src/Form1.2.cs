@@ -426,6 +426,8 @@ namespace xmlEditor
 				if(item.last<0m) {item.last=0;}
 				f2.numLast.Value=(item.last>f2.numFirst.Maximum)?f2.numFirst.Maximum:item.last;
 
+				if(item.type==ScenarioItemType.BlockBegin) {f2.numIter.Value=(item.iter>f2.numIter.Maximum)?f2.numIter.Maximum:item.iter;}
+
 				f2.radioBlock.Checked=item.type==ScenarioItemType.BlockBegin;
 				f2.radioFrame.Checked=item.type==ScenarioItemType.Frame;
 
@@ -446,6 +448,7 @@ namespace xmlEditor
 					{
 						al[l]=new ScenarioItem(f2.numFirst.Value,f2.numLast.Value,f2.numPauseMin.Value,f2.numPauseMax.Value);
 					}
+					this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].Level();
 
 					this.listAnim.Items[l]=(al[l] as ScenarioItem).ToString(this.nfi);
 				}

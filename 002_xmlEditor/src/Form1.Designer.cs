@@ -540,7 +540,7 @@ namespace xmlEditor
 			this.numIDSuit.Location = new System.Drawing.Point(600, 32);
 			this.numIDSuit.Name = "numIDSuit";
 			this.numIDSuit.Size = new System.Drawing.Size(64, 20);
-			this.numIDSuit.Maximum = new decimal(new int[] {199, 0, 0, 0});
+			this.numIDSuit.Maximum = nSuit - 1;
 			this.numIDSuit.Minimum = new decimal(new int[] {1, 0, 0, -2147483648});
 			this.numIDSuit.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numFrame_MouseDown);
 			// 
@@ -870,7 +870,7 @@ namespace xmlEditor
 			this.numIDAcs.Location = new System.Drawing.Point(600, 32);
 			this.numIDAcs.Name = "numIDAcs";
 			this.numIDAcs.Size = new System.Drawing.Size(64, 20);
-			this.numIDAcs.Maximum = new decimal(new int[] {99, 0, 0, 0});
+			this.numIDAcs.Maximum = nAccessory - 1;
 			this.numIDAcs.Minimum = new decimal(new int[] {1, 0, 0, -2147483648});
 			this.numIDAcs.MouseDown += new System.Windows.Forms.MouseEventHandler(this.numFrame_MouseDown);
 			// 
