@@ -239,6 +239,9 @@ public class Editor001Tests : IDisposable
 		CheckedListBox rolls = Get<CheckedListBox>("RollEnable");
 		Assert.Equal(6, rolls.CheckedIndices.Count);
 		rolls.SetItemChecked(1, false);
+		form.Show();
+		Get<TabControl>("tabControl1").SelectedIndex = 2;
+		List("SuitEnable").Items[10].Selected = true;
 		Get<ListBox>("listBox1").SelectedIndex = 0;
 		XElement level = Save(2);
 		Assert.Equal("3", (string)level.Element("Suit004").Attribute("ID"));
@@ -251,6 +254,7 @@ public class Editor001Tests : IDisposable
 	public void Editor001MachineHoldsOneSuitAndNumbersOutsideZeroToFiveTakeItAway() {
 		SetMachine(4, "3");
 		SetMachine(7, "3");
+		SetMachine(7, null);
 		Assert.Equal("", List("SuitEnable").Items[4].Text);
 		Assert.Equal("7. Coat", Get<ListBox>("listBox1").Items[3]);
 		SetMachine(0, "5");

@@ -1919,7 +1919,6 @@ namespace Editor001
 			this.SuitEnable.Size = new System.Drawing.Size(232, 440);
 			this.SuitEnable.View = System.Windows.Forms.View.Details;
 			this.SuitEnable.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.SuitEnable_AfterLabelEdit);
-			this.SuitEnable.SelectedIndexChanged += new System.EventHandler(this.SuitEnable_SelectedIndexChanged);
 			// 
 			// columnHeader4
 			// 
