@@ -255,6 +255,7 @@ public class Editor001Tests : IDisposable
 		SetMachine(4, "3");
 		SetMachine(7, "3");
 		SetMachine(7, null);
+		SetMachine(4, "x");
 		Assert.Equal("", List("SuitEnable").Items[4].Text);
 		Assert.Equal("7. Coat", Get<ListBox>("listBox1").Items[3]);
 		SetMachine(0, "5");
@@ -308,13 +309,15 @@ public class Editor001Tests : IDisposable
 		accessories.Items[0].Text = "2";
 		accessories.Items[3].Text = "2";
 		accessories.Items[5].Text = "7";
+		accessories.Items[6].Text = "x";
 		EnterBuyerTab();
-		Assert.Equal(new[] { "", "2", "" }, new[] { accessories.Items[0].Text, accessories.Items[3].Text, accessories.Items[5].Text });
+		Assert.Equal(new[] { "", "2", "", "" }, new[] { accessories.Items[0].Text, accessories.Items[3].Text, accessories.Items[5].Text, accessories.Items[6].Text });
 		Assert.Equal("Beads", Get<Label>("Acs0").Text);
 		Assert.False(Get<Label>("Acs1").Visible);
 		accessories.Items[0].Text = "2";
+		accessories.Items[6].Text = "x";
 		XElement level = Save(4);
-		Assert.Equal("", accessories.Items[0].Text);
+		Assert.Equal(new[] { "", "" }, new[] { accessories.Items[0].Text, accessories.Items[6].Text });
 		Assert.Equal(new[] { "Accessory2" }, level.Elements().Select(e => e.Name.LocalName).Where(n => n.StartsWith("Accessory")));
 		Assert.Equal("3", (string)level.Element("Accessory2").Attribute("ID"));
 	}

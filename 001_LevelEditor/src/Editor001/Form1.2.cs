@@ -187,12 +187,11 @@ namespace Editor001
 				AcsIndex[i]	=-1;
 			// Rebuilds AcsIndex from the slot numbers typed into the Accessory list. When two
 			// items claim the same slot, the later one keeps it and the earlier one's text is
-			// cleared. Numbers outside 0..5 are cleared too. Non-numeric text makes
-			// Convert.ToInt32 throw and aborts the save.
+			// cleared. Numbers outside 0..5 and non-numeric text are cleared too.
 			for (i=0; i<Accessory.Items.Count; i++)
 				if (Accessory.Items[i].Text!="")
 				{
-					j	= Convert.ToInt32(Accessory.Items[i].Text);
+					if (!int.TryParse(Accessory.Items[i].Text, out j)) j = -1;
 					if ((j>=0)&&(j<6))
 					{
 						if (AcsIndex[j]>=0)
@@ -570,12 +569,11 @@ namespace Editor001
 				AcsIndex[i]	= -1;
 			// Rebuilds AcsIndex the same way as the save does, but clears every item's text first.
 			// The loop after it writes the slot number back only onto the item that owns each
-			// slot, so duplicates and out-of-range numbers lose their text. Non-numeric text
-			// throws here as well.
+			// slot, so duplicates, out-of-range numbers and non-numeric text lose their text.
 			for (i=0; i<Accessory.Items.Count; i++)
 				if (Accessory.Items[i].Text != "")
 				{
-					k = Convert.ToInt32(Accessory.Items[i].Text);
+					if (!int.TryParse(Accessory.Items[i].Text, out k)) k = -1;
 					if ((k>=0)&&(k<6))
 						AcsIndex[k]	= i;
 					Accessory.Items[i].Text = "";

@@ -209,14 +209,18 @@ namespace Editor001
 
         private void SuitEnable_AfterLabelEdit(object sender, LabelEditEventArgs e)
         {
-            // The edited label is read as a machine number. Anything outside 0 to 5 becomes -1,
-            // which means no machine. Text that is not a number makes Convert.ToInt32 throw. A
-            // cancelled or unchanged edit has a null label and leaves every machine as it was.
+            // The edited label is read as a machine number. Anything outside 0 to 5, or text that
+            // is not a number, becomes -1, which means no machine. A cancelled or unchanged edit
+            // has a null label and leaves every machine as it was.
             if (e.Label == null)
             {
                 return;
             }
-            int tml = Convert.ToInt32(e.Label);
+            int tml;
+            if (!int.TryParse(e.Label, out tml))
+            {
+                tml = -1;
+            }
             int id = e.Item;
             if ((tml < 0) || (tml >= 6))
             {
