@@ -102,9 +102,10 @@ namespace LevelEditor
 
         public void Save(string _fileName)
         {
+            StreamWriter stream = null;
             try
             {
-                StreamWriter stream = new StreamWriter(_fileName);
+                stream = new StreamWriter(_fileName);
 
                 // Format: "key:value" lines, then "map:", one comma-separated row per line ending
                 // with ':', "endmap:", then one "link:(r,c)->(r,c)" line per link.
@@ -156,6 +157,12 @@ namespace LevelEditor
                 // partial file.
                 MessageBox.Show(e.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Warning);
             }
+            finally
+            {
+                // A failed save still closes the file, so it is not left locked. The failure is
+                // already reported, so a close that fails as well adds nothing.
+                try { if (stream != null) stream.Close(); } catch (IOException) { }
+            }
         }
 
         public void Load(string _fileName)
@@ -167,10 +174,11 @@ namespace LevelEditor
             uint loadedCols = 0;
             bool loadMap = false;
             uint currentRow = 0;
+            StreamReader stream = null;
 
             try
             {
-                StreamReader stream = new StreamReader(_fileName);
+                stream = new StreamReader(_fileName);
                 string line = stream.ReadLine();
                 while (line != null)
                 {
@@ -180,13 +188,13 @@ namespace LevelEditor
                     }
                     else if (line.StartsWith("levelName:"))
                     {
-                        // Only the text up to the next ':' is kept, so a name or author that
-                        // contains ':' is cut short on load.
-                        Name = line.Split(':')[1];
+                        // Everything after the key's ':' is kept, so a name or author may
+                        // contain ':' itself.
+                        Name = line.Substring(line.IndexOf(':') + 1);
                     }
                     else if (line.StartsWith("author:"))
                     {
-                        Author = line.Split(':')[1];
+                        Author = line.Substring(line.IndexOf(':') + 1);
                     }
                     else if (line.StartsWith("skin:"))
                     {
@@ -251,6 +259,12 @@ namespace LevelEditor
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Erreur", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
+            finally
+            {
+                // A load stopped by an error still releases the file.
+                if (stream != null)
+                    stream.Close();
             }
         }
 

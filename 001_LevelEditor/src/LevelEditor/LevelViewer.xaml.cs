@@ -180,6 +180,9 @@ namespace LevelEditor
             // to row 5.
             uint l_clickedRow = (uint)(l_pointOfClick.Y / (s_blockSize * l_sender.Scale));
             uint l_clickedCol = (uint)(e.GetPosition(this).X / (s_blockSize * l_sender.Scale));
+            // A click outside the grid, such as on the caption below it, names no square.
+            if (l_sender.Level != null && (l_clickedRow >= l_sender.Level.Rows || l_clickedCol >= l_sender.Level.Cols))
+                return;
             
             if (m_mainWindow.Mode == E_Mode.SELECTION)
             {
@@ -199,8 +202,10 @@ namespace LevelEditor
                     return;
                 Level l_level = l_sender.Level;
                 // The selected square is one end and the clicked square the other. Link accepts
-                // them in either order.
-                Level.AddLink(l_level.GetSquare((uint)l_sender.RowSelected, (uint)l_sender.ColSelected), l_level.GetSquare(l_clickedRow, l_clickedCol));
+                // them in either order. With nothing selected, as after a new level, there is no
+                // link to add.
+                if (l_sender.RowSelected >= 0 && l_sender.ColSelected >= 0)
+                    Level.AddLink(l_level.GetSquare((uint)l_sender.RowSelected, (uint)l_sender.ColSelected), l_level.GetSquare(l_clickedRow, l_clickedCol));
                 // Each link operation needs its own mode entry, because the mode falls back to
                 // SELECTION afterwards.
                 m_mainWindow.Mode = E_Mode.SELECTION;
@@ -212,7 +217,8 @@ namespace LevelEditor
                     return;
                 Level l_level = l_sender.Level;
                 // The selected square and the clicked square together name the link to remove.
-                Level.RemoveLink(l_level.GetSquare((uint)l_sender.RowSelected, (uint)l_sender.ColSelected), l_level.GetSquare(l_clickedRow, l_clickedCol));
+                if (l_sender.RowSelected >= 0 && l_sender.ColSelected >= 0)
+                    Level.RemoveLink(l_level.GetSquare((uint)l_sender.RowSelected, (uint)l_sender.ColSelected), l_level.GetSquare(l_clickedRow, l_clickedCol));
                 m_mainWindow.Mode = E_Mode.SELECTION;
                 this.InvalidateVisual();
             }

@@ -45,7 +45,8 @@ namespace LevelEditor
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Equal links join the same two squares in either order, so they hash alike.
+            return m_source.GetHashCode() ^ m_dest.GetHashCode();
         }
         public override bool Equals(object obj)
         {

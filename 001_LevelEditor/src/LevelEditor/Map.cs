@@ -19,9 +19,8 @@ namespace LevelEditor
         /// </summary>
         Image paste(Image source, Image target, int x, int y,int w,int h)
         {
-            Graphics g = Graphics.FromImage(target);
-
-            g.DrawImage(source, x, y,size*w,size*h);
+            using (Graphics g = Graphics.FromImage(target))
+                g.DrawImage(source, x, y,size*w,size*h);
 
 
             return target;
@@ -29,7 +28,9 @@ namespace LevelEditor
 
         void putImage(string img,int x, int y, int w =1 , int h =1)
         {
-            map = paste(Image.FromFile(data.getAssetImage(img)),map, x, y,w,h);
+            // The picture is released once drawn, so its file is not held open.
+            using (Image source = Image.FromFile(data.getAssetImage(img)))
+                map = paste(source,map, x, y,w,h);
         }
 
 
