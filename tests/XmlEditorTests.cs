@@ -18,7 +18,7 @@ public class XmlEditorTests : IDisposable
 		+ "<Accessory ID=\"1\" Type=\"Bag\" Name=\"Bag\" Cost=\"450\" ModelHanger=\"bag\"><Gift link07=\"2\" /></Accessory>"
 		+ "<Accessory ID=\"2\" Type=\"Bijou\" Name=\"Beads\" Cost=\"80\" ModelHanger=\"beads\" /></Clothes>";
 	const string BuyerXml = "<?xml version=\"1.0\" encoding=\"windows-1251\"?><BuyerTypes><Buyer00 Suffix=\"woman\">"
-		+ "<ModelSuit000 model=\"w_blouse\" hmove=\"0.1\" hsize=\"0.5\"><Relation r002=\"3\" /></ModelSuit000>"
+		+ "<ModelSuit000 model=\"w_blouse\" hmove=\"0.1\" hsize=\"0.5\"><Relation r002=\"3\" /></ModelSuit000><ModelSuit001 model=\"w_skirt\" />"
 		+ "<ModelSuit003 model=\"w_dress\" hmove=\"0.25\" hsize=\"0.75\"><Relation /></ModelSuit003>"
 		+ "<ModelAcs001 Value=\"w_bag\" /><DefaultBottom Value=\"jeans\" /><DefaultTop Value=\"blouse\" /><scale Value=\"1.5\" />"
 		+ "<Stand cycle=\"True\" frames=\"10\" iter=\"2\"><AnimItem type=\"block\" iter=\"2\">"
@@ -212,6 +212,7 @@ public class XmlEditorTests : IDisposable
 		ListView models = Get<ListView>("listView2");
 		Assert.Equal(3, models.Items.Count);
 		Assert.Equal("w_blouse", models.Items[0].Text);
+		Assert.Equal("w_skirt", models.Items[1].Text);
 		Assert.Equal("3. Dress", models.Items[2].SubItems[1].Text);
 		Assert.Equal("w_bag", Get<ListView>("listView1").Items[1].Text);
 		// Row 2 is the third live suit, slot 3.
@@ -297,6 +298,9 @@ public class XmlEditorTests : IDisposable
 	[Fact]
 	public void SizeCalculatorsFillMoveAndSize()
 	{
+		// Equal bounds leave the fields as they are.
+		Click("button8");
+		Assert.Equal(0, Number("numMoveHanger"));
 		Set("numericUpDown2", 200); Set("numericUpDown7", 20); Set("numericUpDown1", 100);
 		Click("button8");
 		Assert.Equal(0.95m, Number("numMoveHanger"));
@@ -346,14 +350,22 @@ public class XmlEditorTests : IDisposable
 	}
 
 	[Fact]
-	public void SaveAllAfterAddingASuitWhileABuyerIsShown()
+	public void SaveAllAfterAddingASuitAndDeletingAnAccessoryKeepsEachModelOnItsSlot()
 	{
 		ChooseWoman();
+		Get<ListView>("listView2").Items[0].Text = "w_top";
 		Get<TabControl>("tabControl1").SelectedIndex = 0;
 		Click("button6");
+		Get<TabControl>("tabControl1").SelectedIndex = 1;
+		Select("listAcs", 0);
+		Click("button4");
 		Menu("menuItem6");
 		Assert.Contains("<Suit ID=\"2\"", File1251("Suit.xml"));
-		Assert.Contains("<ModelSuit000 model=\"w_blouse\"", File1251("BuyerTypes.xml"));
+		string saved = File1251("BuyerTypes.xml");
+		Assert.Contains("<ModelSuit000 model=\"w_top\"", saved);
+		Assert.Contains("<ModelSuit001 model=\"w_skirt\"", saved);
+		Assert.DoesNotContain("ModelSuit002", saved);
+		Assert.Contains("<ModelAcs001 Value=\"w_bag\"", saved);
 	}
 
 	[Fact]

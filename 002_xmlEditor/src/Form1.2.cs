@@ -64,7 +64,7 @@ namespace xmlEditor
 					{
 						this.BuyerType[i].Enabled=true;
 
-						if(buyer.GetAttribute("Suffix")!=null)
+						if(buyer.GetAttribute("Suffix")!="")
 						{
 							this.BuyerType[i].suffix=buyer.GetAttribute("Suffix");
 						}
@@ -87,12 +87,12 @@ namespace xmlEditor
 							{
 								this.BuyerType[i].modelSuit[n].model=msuit.GetAttribute("model");
 
-								if(msuit.GetAttribute("hmove")!=null)
+								if(msuit.GetAttribute("hmove")!="")
 								{
 									this.BuyerType[i].modelSuit[n].hmove=Convert.ToDecimal(msuit.GetAttribute("hmove"),this.nfi);
 								}
 
-								if(msuit.GetAttribute("hsize")!=null)
+								if(msuit.GetAttribute("hsize")!="")
 								{
 									this.BuyerType[i].modelSuit[n].hsize=Convert.ToDecimal(msuit.GetAttribute("hsize"),this.nfi);
 								}
@@ -145,7 +145,7 @@ namespace xmlEditor
 		{
 			// A missing element leaves v unchanged, so the value set by Clear remains. Parsing
 			// uses nfi, so the decimal separator does not depend on the user's culture.
-			if(elem!=null&&elem.GetAttribute("Value")!=null)
+			if(elem!=null&&elem.GetAttribute("Value")!="")
 			{
 				v=Convert.ToDecimal(elem.GetAttribute("Value"),this.nfi);
 			}
@@ -314,8 +314,9 @@ namespace xmlEditor
 		private void button7_Click(object sender, System.EventArgs e)
 		{
 			// Fits the range from numericUpDown5 to numericUpDown4 into 0.05 to 0.95. With 200, 20
-			// and size 100: nn=0.005, yy=-0.05, move=0.95, size=0.5. If both bounds are equal, the
-			// division throws DivideByZeroException.
+			// and size 100: nn=0.005, yy=-0.05, move=0.95, size=0.5. Equal bounds give no range, so
+			// the fields are left as they are.
+			if(this.numericUpDown4.Value==this.numericUpDown5.Value) return;
 			decimal nn=90m/100m/(this.numericUpDown4.Value-this.numericUpDown5.Value);
 			decimal yy=5m/100m-nn*this.numericUpDown5.Value;
 			// Subtracting the floor keeps the offset in [0,1), even when yy is negative.
@@ -549,6 +550,7 @@ namespace xmlEditor
 		{
 			// Same fit over the full 0 to 1 range. With 50, 10 and size 20: nn=0.025, yy=-0.25,
 			// move=0.75, size=0.5.
+			if(this.numericUpDown11.Value==this.numericUpDown12.Value) return;
 			decimal nn=1m/(this.numericUpDown11.Value-this.numericUpDown12.Value);
 			decimal yy=0m-nn*this.numericUpDown12.Value;
 			this.numMoveIcon.Value=yy-decimal.Floor(yy);
@@ -558,6 +560,7 @@ namespace xmlEditor
 		private void button8_Click(object sender, System.EventArgs e)
 		{
 			// Same calculation as button7 for the hanger fields.
+			if(this.numericUpDown2.Value==this.numericUpDown7.Value) return;
 			decimal nn=90m/100m/(this.numericUpDown2.Value-this.numericUpDown7.Value);
 			decimal yy=5m/100m-nn*this.numericUpDown7.Value;
 			this.numMoveHanger.Value=yy-decimal.Floor(yy);

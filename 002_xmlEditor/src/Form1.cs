@@ -53,7 +53,7 @@ namespace xmlEditor
 								while (l<nSuitType && eElem.GetAttribute("Type") != nameSuitType[l]) l++;
 								if (l<nSuitType) Suit[ks].Type = l;
 							}
-							if (eElem.GetAttribute("Cost") != null) Suit[ks].Cost = Convert.ToDecimal(eElem.GetAttribute("Cost"),nfi);
+							if (eElem.GetAttribute("Cost") != "") Suit[ks].Cost = Convert.ToDecimal(eElem.GetAttribute("Cost"),nfi);
 							Suit[ks].Pattern = eElem.GetAttribute("Pattern");
 							myXmlElement = eElem["Gift"];
 							if (myXmlElement != null)
@@ -81,7 +81,7 @@ namespace xmlEditor
 						{
 							Accessory[ks].ID = ks;
 							Accessory[ks].Name = eElem.GetAttribute("Name");
-							if (eElem.GetAttribute("Cost") != null) Accessory[ks].Cost = Convert.ToDecimal(eElem.GetAttribute("Cost"),nfi);
+							if (eElem.GetAttribute("Cost") != "") Accessory[ks].Cost = Convert.ToDecimal(eElem.GetAttribute("Cost"),nfi);
 							if (eElem.GetAttribute("Type") != null)
 							{
 								int l=0;
@@ -132,6 +132,8 @@ namespace xmlEditor
 					listSuit.Items[i].SubItems[4].Text = "";
 				}
 			}
+			// The buyer panel lists only live slots, so it is rebuilt with the wardrobe.
+			ShowBuyer();
 		}
 
 		private void ShowAcs()
@@ -155,6 +157,8 @@ namespace xmlEditor
 					listAcs.Items[i].SubItems[4].Text = "";
 				}
 			}
+			// The buyer panel lists only live slots, so it is rebuilt with the wardrobe.
+			ShowBuyer();
 		}
 
 		/// <summary>
@@ -326,6 +330,9 @@ namespace xmlEditor
 
 		private void SaveSuit() 
 		{
+			// The buyer panel's rows are committed while they still match the live suits and
+			// accessories; ShowSuit and ShowAcs rebuild them after any change.
+			SaveBuyer();
 			if (IndexSuit>=0 && IndexSuit<nSuit)
 			{
 				Suit[IndexSuit].ID			= Convert.ToInt32(numIDSuit.Value);
