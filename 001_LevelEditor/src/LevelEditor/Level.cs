@@ -253,8 +253,6 @@ namespace LevelEditor
                     }
                     line = stream.ReadLine();
                 }
-
-                stream.Close();
             }
             catch (Exception e)
             {
@@ -262,7 +260,7 @@ namespace LevelEditor
             }
             finally
             {
-                // A load stopped by an error still releases the file.
+                // The file is released whether the load ends or stops on an error.
                 if (stream != null)
                     stream.Close();
             }
