@@ -11,10 +11,9 @@ namespace Editor001
         {
             if (iBuyer >= 0)
             {
-                int tbp = iBuyer;
-                this.BuyerType.Text = this.ListBuyer.Items[tbp].Text;
-                this.BuyerProb.Value = (Decimal)buyer[iBuyer].P;
-                this.BuyerProbPair.Value = (Decimal)buyer[iBuyer].P_pair;
+                this.BuyerType.Text = this.ListBuyer.Items[iBuyer].Text;
+                this.BuyerProb.Value = buyer[iBuyer].P;
+                this.BuyerProbPair.Value = buyer[iBuyer].P_pair;
                 ShowVariant();
             }
             else
@@ -77,7 +76,7 @@ namespace Editor001
             if ((iBuyer >= 0) && (SuitIndex[index] >= 0) && (iVariant >= 0))
             {
                 NumericUpDown p = (NumericUpDown)sender;
-                buyer[iBuyer].Order[iVariant].PSuit[SuitIndex[index]] = (Decimal)p.Value;
+                buyer[iBuyer].Order[iVariant].PSuit[SuitIndex[index]] = p.Value;
                 UpdateBuyer();
             }
         }
@@ -139,7 +138,7 @@ namespace Editor001
             }
             if ((iBuyer >= 0) && (j < 6) && (AcsIndex[j] >= 0))
             {
-                buyer[iBuyer].Order[iVariant].PAcs[AcsIndex[j]] = (Decimal)p.Value;
+                buyer[iBuyer].Order[iVariant].PAcs[AcsIndex[j]] = p.Value;
                 UpdateBuyer();
             }
         }
@@ -182,13 +181,11 @@ namespace Editor001
                 {
                     foreach (XmlElement telem in root.GetElementsByTagName("Place"))
                     {
-                        string temp = "";
                         // The ID is stored at the list position the item is about to take, because
                         // the count is read before the Add. This keeps ChairIndeces aligned with
                         // the Chairs rows. Only the first ChairInfo element is read.
                         ChairIndeces[Chairs.Items.Count] = telem.GetAttribute("ID");
-                        temp += telem.GetAttribute("ID") + " " + telem.InnerXml;
-                        Chairs.Items.Add(temp);
+                        Chairs.Items.Add(telem.GetAttribute("ID") + " " + telem.InnerXml);
                     }
                 }
             }
@@ -436,7 +433,7 @@ namespace Editor001
                 {
                     if (SuitIndex[i] >= 0)
                     {
-                        buyer[iBuyer].Order[iVariant].PSuit[SuitIndex[i]] = (Decimal)pSuit[i].Value;
+                        buyer[iBuyer].Order[iVariant].PSuit[SuitIndex[i]] = pSuit[i].Value;
                     }
                     else
                     {
@@ -474,7 +471,7 @@ namespace Editor001
                 {
                     if (AcsIndex[i] >= 0)
                     {
-                        buyer[iBuyer].Order[iVariant].PAcs[AcsIndex[i]] = (Decimal)pSuit[index++].Value;
+                        buyer[iBuyer].Order[iVariant].PAcs[AcsIndex[i]] = pSuit[index++].Value;
                     }
                 }
             }

@@ -496,7 +496,6 @@ namespace Editor001
 			if (SuitEnable.SelectedIndices.Count > 0)
 			{
 				i = SuitEnable.SelectedIndices[0];				
-				iSuit = i;
 			}
 			iSuit = i;			
 		}
@@ -667,7 +666,7 @@ namespace Editor001
 			// Rows with no suit (SuitIndex -1) show 0 instead of reading from PSuit.
 			for (i=0; i<6; i++)
 				if (SuitIndex[i]>=0)
-					SuitNum[i].Value = Convert.ToDecimal(buyer[iBuyer].Order[t].PSuit[SuitIndex[i]]);
+					SuitNum[i].Value = buyer[iBuyer].Order[t].PSuit[SuitIndex[i]];
 				else
 					SuitNum[i].Value = 0;
 
@@ -694,7 +693,7 @@ namespace Editor001
 			while (i<6)
 			{
 				if (AcsIndex[i]>=0)
-					SuitNum[k++].Value = Convert.ToDecimal(buyer[iBuyer].Order[t].PAcs[AcsIndex[i]]);
+					SuitNum[k++].Value = buyer[iBuyer].Order[t].PAcs[AcsIndex[i]];
 				i++;
 			}
 			while (k<6)
