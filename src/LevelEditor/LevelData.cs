@@ -106,9 +106,9 @@ namespace LevelEditor
 
             // FirstOrDefault leaves these null when the file lacks the element. Map.drawMap reads
             // settings, player and goal.
-            settings= lvl.Descendants("settings").Select(xml2 => xml2).FirstOrDefault();
-            playerstart= lvl.Descendants("player").Select(xml2 => xml2).FirstOrDefault();
-            goal =lvl.Descendants("goal").Select(xml2 => xml2).FirstOrDefault();
+            settings= lvl.Descendants("settings").FirstOrDefault();
+            playerstart= lvl.Descendants("player").FirstOrDefault();
+            goal =lvl.Descendants("goal").FirstOrDefault();
             readElements(lvl, "start", out startingpoints);
             
         }
@@ -154,9 +154,8 @@ namespace LevelEditor
         private List<string> collectTypeFromAssets(string type)
         {
             
-            List<string> res = new List<string>();
             IEnumerable<XElement> items = assets.Descendants().Where(p => p.HasAttributes && ((p.LastAttribute.Value).Contains(type + "s/")));
-            res = new List<string>();
+            List<string> res = new List<string>();
             foreach (XElement item in items)
             {
                 res.Add(item.FirstAttribute.Value);

@@ -36,11 +36,11 @@ namespace LevelEditor
             bool l_isSrcValide = (m_source.Type == E_Square.SWITCH_NORMAL ||
                                   m_source.Type == E_Square.SWITCH_BLUE ||
                                   m_source.Type == E_Square.SWITCH_RED);
-            bool l_idDstValide = (m_dest.Type == E_Square.DOOR ||
+            bool l_isDstValide = (m_dest.Type == E_Square.DOOR ||
                                   m_dest.Type == E_Square.END_BLUE ||
                                   m_dest.Type == E_Square.END_RED);
             if (l_isSrcValide)
-                return l_idDstValide;
+                return l_isDstValide;
             return false;
         }
         public override int GetHashCode()

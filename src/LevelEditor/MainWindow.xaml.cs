@@ -228,15 +228,15 @@ namespace LevelEditor
 
         private void _levelViewer_MouseWheel(object sender, System.Windows.Input.MouseWheelEventArgs e)
         {
-            LevelViewer levelViwer = sender as LevelViewer;
-            if (levelViwer == null)
+            LevelViewer levelViewer = sender as LevelViewer;
+            if (levelViewer == null)
             {
                 return;
             }
             // Zoom grows by Delta/1000 per notch; a typical Delta of 120 scales by 1.12, and -120
             // by 0.88.
-            levelViwer.Scale *=  1f + (float)e.Delta / 1000f;
-            levelViwer.InvalidateVisual();
+            levelViewer.Scale *=  1f + e.Delta / 1000f;
+            levelViewer.InvalidateVisual();
         }
 
         private void _butLink_Click(object sender, RoutedEventArgs e)

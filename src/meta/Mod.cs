@@ -1,5 +1,4 @@
 using UnityEngine;
-using meta;
 
 namespace meta
 {
@@ -7,10 +6,10 @@ namespace meta
 	{
 		public void Update() {
 			// Rescanned every frame so switches added by later-loaded scenes also get enabled.
-			EnableLevelEditor[] lvl = FindObjectsOfType<EnableLevelEditor>();
-			foreach(EnableLevelEditor L in lvl)
-				if(!L.LevelEditEnabled)
-					L.Enable();
+			EnableLevelEditor[] levelEditorSwitches = FindObjectsOfType<EnableLevelEditor>();
+			foreach(EnableLevelEditor levelEditorSwitch in levelEditorSwitches)
+				if(!levelEditorSwitch.LevelEditEnabled)
+					levelEditorSwitch.Enable();
         }
 	}
 }
