@@ -58,7 +58,7 @@ namespace xmlEditor
 
 				for(i=0; i<nBuyerType; i++)
 				{
-					XmlElement buyer=(XmlElement)(root["Buyer"+i.ToString("00")]);
+					XmlElement buyer=root["Buyer"+i.ToString("00")];
 
 					if(buyer!=null)
 					{
@@ -120,7 +120,7 @@ namespace xmlEditor
 
 						for(n=0; n<nAccessory; n++)
 						{
-							XmlElement acc=(XmlElement)buyer["ModelAcs"+n.ToString("000")];
+							XmlElement acc=buyer["ModelAcs"+n.ToString("000")];
 							if(acc!=null)
 							{
 								this.BuyerType[i].modelAcs[n]=acc.GetAttribute("Value");
@@ -133,7 +133,7 @@ namespace xmlEditor
 
 						//Anims
 
-						for(n=0; n<8 && n<this.tegAnim.GetLength(0); n++)
+						for(n=0; n<nAnim && n<this.tegAnim.GetLength(0); n++)
 						{
 							this.BuyerType[i].parAnim[n].Read(buyer[this.tegAnim[n]],this.nfi);
 						}
@@ -203,21 +203,21 @@ namespace xmlEditor
 			// bLockedUpDowns blocks writes while it is set. Only animation slots 0 to 7 are
 			// editable, matching the eight loaded in LoadBuyerTypes.
 			if(this.IndexBuyer<0||this.bLockedUpDowns) return;
-			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=8) return;
+			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=nAnim) return;
 			this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].nFrame=this.numFrame.Value;
 		}
 
 		private void numPauseReg_ValueChanged(object sender, System.EventArgs e)
 		{
 			if(this.IndexBuyer<0||this.bLockedUpDowns) return;
-			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=8) return;
+			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=nAnim) return;
 			this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].PauseReg=this.numPauseReg.Value;
 		}
 
 		private void numIterMax_ValueChanged(object sender, System.EventArgs e)
 		{
 			if(this.IndexBuyer<0||this.bLockedUpDowns) return;
-			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=8) return;
+			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=nAnim) return;
 			this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].iter=this.numIterMax.Value;
 		}
 
@@ -327,14 +327,14 @@ namespace xmlEditor
 		private void checkCycle_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if(this.IndexBuyer<0||this.bLockedUpDowns) return;
-			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=8) return;
+			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=nAnim) return;
 			this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].Cycle=this.checkCycle.Checked;
 		}
 
 		private void btnPlus_Click(object sender, System.EventArgs e)
 		{
 			if(this.IndexBuyer<0) return;
-			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=8) return;
+			if(this.comboBox2.SelectedIndex<0||this.comboBox2.SelectedIndex>=nAnim) return;
 
 			Form2 f2=new Form2();
 
@@ -364,7 +364,7 @@ namespace xmlEditor
 		private void btnMinus_Click(object sender, System.EventArgs e)
 		{
 			int l=this.listAnim.SelectedIndex;
-			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=8) return;
+			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=nAnim) return;
 
 			ArrayList al=this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].items;
 			if(al.Count<=l) return;
@@ -402,7 +402,7 @@ namespace xmlEditor
 		private void btnEdit_Click(object sender, System.EventArgs e)
 		{
 			int l=this.listAnim.SelectedIndex;
-			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=8) return;
+			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=nAnim) return;
 
 			ArrayList al=this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].items;
 			if(al.Count<=l) return;
@@ -459,7 +459,7 @@ namespace xmlEditor
 		private void btnUp_Click(object sender, System.EventArgs e)
 		{
 			int l=this.listAnim.SelectedIndex;
-			if(l<1 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=8) return;
+			if(l<1 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=nAnim) return;
 
 			ArrayList al=this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].items;
 			if(al.Count<=l) return;
@@ -482,7 +482,7 @@ namespace xmlEditor
 		private void btnDown_Click(object sender, System.EventArgs e)
 		{
 			int l=this.listAnim.SelectedIndex;
-			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=8) return;
+			if(l<0 || this.IndexBuyer<0 || this.comboBox2.SelectedIndex<0 || this.comboBox2.SelectedIndex>=nAnim) return;
 
 			ArrayList al=this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].items;
 			if(l+1>=al.Count) return;
@@ -530,7 +530,7 @@ namespace xmlEditor
 				else
 				{
 					int n=0,ni=e.Index;
-					if(ni>=0 && this.IndexBuyer>=0 && this.comboBox2.SelectedIndex>=0 && this.comboBox2.SelectedIndex<8)
+					if(ni>=0 && this.IndexBuyer>=0 && this.comboBox2.SelectedIndex>=0 && this.comboBox2.SelectedIndex<nAnim)
 					{
 						ArrayList bb=this.BuyerType[this.IndexBuyer].parAnim[this.comboBox2.SelectedIndex].items;
 						if(ni<bb.Count)

@@ -8,6 +8,8 @@ namespace xmlEditor
 		private const int nSuit = xmlEditorConst.nSuit;
 		private const int nAccessory = xmlEditorConst.nAccessory;
 		private const int nBuyerType = xmlEditorConst.nBuyerType;
+		private const int nAnim = xmlEditorConst.nAnim;
+		private const int nGift = xmlEditorConst.nGift;
 		private const int nSuitType = 8;
 
 		private SSuitParam[] Suit;

@@ -60,7 +60,7 @@ namespace xmlEditor
 							{
 								// Gift links are attributes link00 to link07; missing or empty
 								// ones keep the value set by Clear.
-								for (j=0; j<8; j++)
+								for (j=0; j<nGift; j++)
 								{
 									String str = myXmlElement.GetAttribute("link"+j.ToString("00"));
 									if (str != null && str != "")
@@ -92,7 +92,7 @@ namespace xmlEditor
 							myXmlElement = eElem["Gift"];
 							if (myXmlElement != null)
 							{
-								for (j=0; j<8; j++)
+								for (j=0; j<nGift; j++)
 								{
 									String str = myXmlElement.GetAttribute("link"+j.ToString("00"));
 									if (str != null && str != "")
@@ -421,7 +421,7 @@ namespace xmlEditor
 					myXmlElement.SetAttribute("Cost",	Suit[i].Cost.ToString(nfi));
 					myXmlElement.SetAttribute("Pattern",Suit[i].Pattern);
 					myXmlElement2 = myXmlDocument.CreateElement("Gift");
-					for (k=0; k<8; k++)
+					for (k=0; k<nGift; k++)
 					{
 						// Only gifts above zero are written; on reload a missing link keeps its
 						// cleared value.
@@ -442,7 +442,7 @@ namespace xmlEditor
 					myXmlElement.SetAttribute("Cost",	 Acs.Cost.ToString(nfi));
 					myXmlElement.SetAttribute("ModelHanger",Acs.ModelHanger);
 					myXmlElement2 = myXmlDocument.CreateElement("Gift");
-					for (k=0; k<8; k++)
+					for (k=0; k<nGift; k++)
 					{
 						if (Acs.Gift[k]>0)
 							myXmlElement2.SetAttribute("link"+k.ToString("00"), Acs.Gift[k].ToString(nfi));
@@ -557,9 +557,9 @@ namespace xmlEditor
 					myXmlElement2.SetAttribute("Value", BuyerType[j].scale.ToString(nfi));
 					myXmlElement.AppendChild(myXmlElement2);
 
-					// At most 8 animation blocks are written, and never more than tegAnim has
+					// At most nAnim animation blocks are written, and never more than tegAnim has
 					// names for.
-					for (int i=0; i<8 && i<tegAnim.GetLength(0); i++)
+					for (int i=0; i<nAnim && i<tegAnim.GetLength(0); i++)
 					{
 						XmlElement	myElem = myXmlDocument.CreateElement(tegAnim[i]);
 						BuyerType[j].parAnim[i].Write(myElem, nfi);
@@ -630,8 +630,8 @@ namespace xmlEditor
 
 		private void SaveAnimParam() 
 		{
-			// Only the 8 animation slots are stored; other selections are ignored.
-			if (comboBox2.SelectedIndex >= 0 && comboBox2.SelectedIndex < 8)
+			// Only the nAnim animation slots are stored; other selections are ignored.
+			if (comboBox2.SelectedIndex >= 0 && comboBox2.SelectedIndex < nAnim)
 			{
 				BuyerType[IndexBuyer].parAnim[comboBox2.SelectedIndex].nFrame = numFrame.Value;
 				BuyerType[IndexBuyer].parAnim[comboBox2.SelectedIndex].iter = numIterMax.Value;
@@ -651,7 +651,7 @@ namespace xmlEditor
 		private void ShowAnimParam()
 		{
 			int indx = comboBox2.SelectedIndex;
-			if (indx >= 8 || indx < 0 || IndexBuyer < 0) return;
+			if (indx >= nAnim || indx < 0 || IndexBuyer < 0) return;
 			// Set while the controls are being filled, so their change handlers can tell
 			// programmatic updates from user edits.
 			bLockedUpDowns = true;
@@ -670,7 +670,7 @@ namespace xmlEditor
 		private void ShowScenario()
 		{
 			int indx = comboBox2.SelectedIndex;
-			if (indx >= 8 || indx < 0 || IndexBuyer < 0) return;
+			if (indx >= nAnim || indx < 0 || IndexBuyer < 0) return;
 			listAnim.Items.Clear();
 			IEnumerator en = BuyerType[IndexBuyer].parAnim[indx].items.GetEnumerator();
 			while (en.MoveNext()) listAnim.Items.Add((en.Current as ScenarioItem).ToString(nfi));

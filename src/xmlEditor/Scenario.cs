@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 using System.Xml;
-using System.Windows.Forms;
-using System.Drawing.Imaging;
 using System.Collections;
 
 namespace xmlEditor
@@ -87,7 +85,7 @@ namespace xmlEditor
             nFrame = 0;
             items.Clear();
             // Default pause value restored on every Clear, including at the start of Read.
-            PauseReg = (decimal)0.08;
+            PauseReg = 0.08m;
         }
 
         public Scenario()

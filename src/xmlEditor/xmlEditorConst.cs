@@ -191,7 +191,7 @@ namespace xmlEditor
 		{
 			hmove = 0;
 			// Default model size here is 0.1, unlike the 1 used by SSuitParam.
-			hsize = (decimal)0.1;
+			hsize = 0.1m;
 			// One entry per suit, nSuit = 50, zero-filled.
 			relation = new int[xmlEditorConst.nSuit];
 			relation.Initialize();
@@ -230,13 +230,12 @@ namespace xmlEditor
 		{
 			nFrame = 1;
 			pattern = "";
-			// These double-to-decimal casts yield exactly 0.08; all three regular pauses start
-			// equal, so min and max give no spread until edited.
-			PauseReg = (decimal)0.08; ;
-			PauseMin = (decimal)0.08; ;
-			PauseMax = (decimal)0.08; ;
-			PauseMin_0 = 0; ;
-			PauseMax_0 = 0; ;
+			// All three regular pauses start equal, so min and max give no spread until edited.
+			PauseReg = 0.08m;
+			PauseMin = 0.08m;
+			PauseMax = 0.08m;
+			PauseMin_0 = 0;
+			PauseMax_0 = 0;
 			IterMax = 2;
 			Frame0 = 0;
 			FrameCenter = 0;
